@@ -1,7 +1,6 @@
 namespace ONVIF_WSLIB.MTOM {
     using System;
     using System.IO;
-    using System.Net;
     using System.ServiceModel.Channels;
     using System.Text;
     using System.Xml;
@@ -41,13 +40,15 @@ namespace ONVIF_WSLIB.MTOM {
     class MTOMMessageEncoder : MessageEncoder {
         static readonly MessageEncoder text = new TextMessageEncodingBindingElement(MessageVersion.Soap12, Encoding.UTF8).CreateMessageEncoderFactory().Encoder;
         static readonly MessageEncoder mtom = new MtomMessageEncodingBindingElement(MessageVersion.Soap12, Encoding.UTF8).CreateMessageEncoderFactory().Encoder;
-        const string Start = "soap";
 
-        public static string MultipartType(string boundary) {
-            return "multipart/related; type=\"application/xop+xml\"; boundary=\"" + boundary + "\"; start=\"<" + Start + ">\"; start-info=\"application/soap+xml\"";
+        // Set by MTOMRequestInspector for the request this thread sends next: the HTTP transport asks for
+        // the content type, then writes the message, on the thread that sends it.
+        [ThreadStatic]
+        public static string Boundary;
+
+        public override string ContentType {
+            get { return Boundary == null ? text.ContentType : "multipart/related; type=\"application/xop+xml\"; boundary=\"" + Boundary + "\"; start=\"<soap>\"; start-info=\"application/soap+xml\""; }
         }
-
-        public override string ContentType { get { return text.ContentType; } }
 
         public override string MediaType { get { return text.MediaType; } }
 
@@ -69,17 +70,13 @@ namespace ONVIF_WSLIB.MTOM {
             return For(contentType).ReadMessage(stream, maxSizeOfHeaders, contentType);
         }
 
-        // The request of an MTOMOperation(Input) operation carries the multipart content type that
-        // MTOMRequestInspector gave it: its parts are written under that type's boundary.
         public override void WriteMessage(Message message, Stream stream) {
-            object property;
-            string type = message.Properties.TryGetValue(HttpRequestMessageProperty.Name, out property) ? ((HttpRequestMessageProperty)property).Headers[HttpRequestHeader.ContentType] : null;
-            if (For(type) == text) {
+            if (Boundary == null) {
                 text.WriteMessage(message, stream);
                 return;
             }
-            string boundary = new System.Net.Mime.ContentType(type).Boundary;
-            var writer = XmlDictionaryWriter.CreateMtomWriter(stream, Encoding.UTF8, int.MaxValue, "application/soap+xml", boundary, Start, false, false);
+            var writer = XmlDictionaryWriter.CreateMtomWriter(stream, Encoding.UTF8, int.MaxValue, "application/soap+xml", Boundary, "soap", false, false);
+            Boundary = null;
             message.WriteMessage(writer);
             writer.Flush();
         }

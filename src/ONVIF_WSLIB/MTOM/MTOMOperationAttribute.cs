@@ -2,7 +2,6 @@ namespace ONVIF_WSLIB.MTOM {
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.Net;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
     using System.ServiceModel.Description;
@@ -44,20 +43,19 @@ namespace ONVIF_WSLIB.MTOM {
         }
     }
 
-    // Gives the request of an Input operation the MTOM content type that MTOMMessageEncoder writes it under.
+    // Has MTOMMessageEncoder write the request of an Input operation as MTOM.
     class MTOMRequestInspector : IClientMessageInspector {
         public readonly HashSet<string> Operations = new HashSet<string>();
 
         public object BeforeSendRequest(ref Message request, IClientChannel channel) {
             MessageBuffer buffer = request.CreateBufferedCopy(int.MaxValue);
             request = buffer.CreateMessage();
-            using (var copy = buffer.CreateMessage())
-                if (!Operations.Contains(copy.GetReaderAtBodyContents().LocalName))
-                    return null;
-            object property;
-            var http = request.Properties.TryGetValue(HttpRequestMessageProperty.Name, out property) ? (HttpRequestMessageProperty)property : new HttpRequestMessageProperty();
-            http.Headers[HttpRequestHeader.ContentType] = MTOMMessageEncoder.MultipartType(Guid.NewGuid().ToString());
-            request.Properties[HttpRequestMessageProperty.Name] = http;
+            using (var copy = buffer.CreateMessage()) {
+                var body = copy.GetReaderAtBodyContents();
+                body.MoveToContent();
+                if (Operations.Contains(body.LocalName))
+                    MTOMMessageEncoder.Boundary = Guid.NewGuid().ToString();
+            }
             return null;
         }
 
