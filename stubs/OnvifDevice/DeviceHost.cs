@@ -110,12 +110,12 @@ namespace OnvifDevice {
                         var result = content as XElement;
                         if (result == null || !result.Name.LocalName.EndsWith("Response"))
                             result = new XElement(s.Key + (op + "Response"), content);
-                        reply = Message.CreateMessage(MessageVersion.Soap12, "", result.CreateReader());
+                        reply = Message.CreateMessage(MessageVersion.Soap12, null, result.CreateReader());
                         asMtom = MtomReplies.Contains(op);
                         if (op.StartsWith("Set") || op.StartsWith("Add") || op.StartsWith("Create") || op.StartsWith("Delete") || op.StartsWith("Remove") || op.StartsWith("Load") || op.StartsWith("Restore"))
                             Changed(service, body);
                     } catch (OnvifFault f) {
-                        reply = Message.CreateMessage(MessageVersion.Soap12, new DetailFault(f), "http://www.w3.org/2005/08/addressing/soap/fault");
+                        reply = Message.CreateMessage(MessageVersion.Soap12, new DetailFault(f), null);
                         response.StatusCode = 500;
                     }
                 }
