@@ -13,13 +13,6 @@ namespace ONVIF.Tests {
         static DeviceIOPort Port() { return StandIn.Open<DeviceIOPort>("deviceio_service"); }
 
         // The call fails with an ONVIF Sender fault ter:InvalidArgVal/ter:<subcode>.
-        internal static void Fails(string subcode, Action call) {
-            var f = Assert.ThrowsAny<FaultException>(call);
-            Assert.True(f.Code.IsSenderFault);
-            Assert.Equal("InvalidArgVal", f.Code.SubCode.Name);
-            Assert.Equal(subcode, f.Code.SubCode.SubCode.Name);
-        }
-
         [Fact]
         public void InventoryMatchesCapabilities() {
             var io = Port();
@@ -91,11 +84,11 @@ namespace ONVIF.Tests {
         [Fact]
         public void UnknownTokensAnswerSenderFaults() {
             var io = Port();
-            Fails("NoConfig", () => io.SetVideoSourceConfiguration(new SetVideoSourceConfigurationRequest { Configuration = new VideoSourceConfiguration { token = "none", SourceToken = "none", Bounds = new IntRectangle() } }));
-            Fails("NoConfig", () => io.SetAudioOutputConfiguration(new SetAudioOutputConfigurationRequest { Configuration = new AudioOutputConfiguration { token = "none", OutputToken = "none" } }));
-            Fails("NoSource", () => io.GetVideoSourceConfiguration(new GetVideoSourceConfigurationRequest { VideoSourceToken = "none" }));
-            Fails("NoVideoOutput", () => io.GetVideoOutputConfigurationOptions(new GetVideoOutputConfigurationOptionsRequest { VideoOutputToken = "none" }));
-            Fails("RelayToken", () => io.SetRelayOutputState(new SetRelayOutputStateRequest { RelayOutputToken = "none", LogicalState = RelayLogicalState.active }));
+            StandIn.Fails("NoConfig", () => io.SetVideoSourceConfiguration(new SetVideoSourceConfigurationRequest { Configuration = new VideoSourceConfiguration { token = "none", SourceToken = "none", Bounds = new IntRectangle() } }));
+            StandIn.Fails("NoConfig", () => io.SetAudioOutputConfiguration(new SetAudioOutputConfigurationRequest { Configuration = new AudioOutputConfiguration { token = "none", OutputToken = "none" } }));
+            StandIn.Fails("NoSource", () => io.GetVideoSourceConfiguration(new GetVideoSourceConfigurationRequest { VideoSourceToken = "none" }));
+            StandIn.Fails("NoVideoOutput", () => io.GetVideoOutputConfigurationOptions(new GetVideoOutputConfigurationOptionsRequest { VideoOutputToken = "none" }));
+            StandIn.Fails("RelayToken", () => io.SetRelayOutputState(new SetRelayOutputStateRequest { RelayOutputToken = "none", LogicalState = RelayLogicalState.active }));
         }
     }
 }

@@ -21,13 +21,6 @@ namespace ONVIF.Tests {
             return new DeviceClient(new CustomBinding(new MTOMMessageEncodingBindingElement(), new HttpTransportBindingElement()), StandIn.Address("device_service"));
         }
 
-        static void Fails(string code, string subcode, Action call) {
-            var f = Assert.ThrowsAny<FaultException>(call);
-            Assert.True(f.Code.IsSenderFault);
-            Assert.Equal(code, f.Code.SubCode.Name);
-            Assert.Equal(subcode, f.Code.SubCode.SubCode.Name);
-        }
-
         // The item as device.xml has it (a factory default restores it).
         static System.Xml.Linq.XElement Initial(string item) {
             return OnvifDevice.DeviceHost.Load().Descendants(System.Xml.Linq.XName.Get(item, "http://www.onvif.org/ver10/device/wsdl")).First();
@@ -332,22 +325,22 @@ namespace ONVIF.Tests {
         [Fact]
         public void UnknownUsersScopesAndServicesFault() {
             var d = Client();
-            Fails("InvalidArgVal", "UsernameMissing", () => d.SetUser(new[] { new User { Username = "nobody", Password = "x" } }));
-            Fails("InvalidArgVal", "UsernameMissing", () => d.DeleteUsers(new[] { "nobody" }));
+            StandIn.Fails("UsernameMissing", () => d.SetUser(new[] { new User { Username = "nobody", Password = "x" } }));
+            StandIn.Fails("UsernameMissing", () => d.DeleteUsers(new[] { "nobody" }));
             var scopes = new[] { "onvif://www.onvif.org/nowhere" };
-            Fails("InvalidArgVal", "NoScope", () => d.RemoveScopes(ref scopes));
-            Fails("ActionNotSupported", "NoSuchService", () => d.GetCapabilities(new[] { CapabilityCategory.PTZ }));
+            StandIn.Fails("NoScope", () => d.RemoveScopes(ref scopes));
+            StandIn.Fails("NoSuchService", () => d.GetCapabilities(new[] { CapabilityCategory.PTZ }), "ActionNotSupported");
         }
 
         [Fact]
         public void UnknownTokensFault() {
             var d = Client();
-            Fails("InvalidArgVal", "CertificateID", () => d.GetCertificateInformation("no-certificate"));
-            Fails("InvalidArgVal", "CertificateID", () => d.DeleteCertificates(new[] { "no-certificate" }));
-            Fails("InvalidArgVal", "NoConfig", () => d.GetDot1XConfiguration("no-dot1x"));
-            Fails("InvalidArgVal", "RelayToken", () => d.SetRelayOutputState("no-relay", RelayLogicalState.active));
-            Fails("InvalidArgVal", "InvalidNetworkInterface", () => d.SetNetworkInterfaces("no-nic", new NetworkInterfaceSetConfiguration { Enabled = true }));
-            Fails("InvalidArgVal", "NotDot11", () => d.GetDot11Status(d.GetNetworkInterfaces().First(n => n.Link.InterfaceType != 71).token));
+            StandIn.Fails("CertificateID", () => d.GetCertificateInformation("no-certificate"));
+            StandIn.Fails("CertificateID", () => d.DeleteCertificates(new[] { "no-certificate" }));
+            StandIn.Fails("NoConfig", () => d.GetDot1XConfiguration("no-dot1x"));
+            StandIn.Fails("RelayToken", () => d.SetRelayOutputState("no-relay", RelayLogicalState.active));
+            StandIn.Fails("InvalidNetworkInterface", () => d.SetNetworkInterfaces("no-nic", new NetworkInterfaceSetConfiguration { Enabled = true }));
+            StandIn.Fails("NotDot11", () => d.GetDot11Status(d.GetNetworkInterfaces().First(n => n.Link.InterfaceType != 71).token));
         }
     }
 }

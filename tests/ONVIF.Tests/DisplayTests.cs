@@ -48,9 +48,9 @@ namespace ONVIF.Tests {
         public void UnknownPaneOrOutputAnswersSenderFaults() {
             var d = Port();
             string vo = Output();
-            DeviceIOTests.Fails("NoPaneConfiguration", () => d.GetPaneConfiguration(new GetPaneConfigurationRequest { VideoOutput = vo, Pane = "none" }));
-            DeviceIOTests.Fails("NoPaneConfiguration", () => d.DeletePaneConfiguration(new DeletePaneConfigurationRequest { VideoOutput = vo, PaneToken = "none" }));
-            DeviceIOTests.Fails("NoVideoOutput", () => d.GetLayout(new GetLayoutRequest { VideoOutput = "none" }));
+            StandIn.Fails("NoPaneConfiguration", () => d.GetPaneConfiguration(new GetPaneConfigurationRequest { VideoOutput = vo, Pane = "none" }));
+            StandIn.Fails("NoPaneConfiguration", () => d.DeletePaneConfiguration(new DeletePaneConfigurationRequest { VideoOutput = vo, PaneToken = "none" }));
+            StandIn.Fails("NoVideoOutput", () => d.GetLayout(new GetLayoutRequest { VideoOutput = "none" }));
         }
     }
 }

@@ -181,15 +181,15 @@ namespace ONVIF.Tests {
 
         [Fact]
         public void UnknownTokensAnswerSenderFaults() {
-            DeviceIOTests.Fails("NoProfile", () => media.GetStreamUri("RtspUnicast", "NoSuchProfile"));
-            DeviceIOTests.Fails("NoProfile", () => media.AddConfiguration("NoSuchProfile", null, new[] { Ref("VideoSource", VideoSourceConfig) }));
-            DeviceIOTests.Fails("NoConfig", () => media.GetVideoEncoderConfigurations("NoSuchConfig", null));
+            StandIn.Fails("NoProfile", () => media.GetStreamUri("RtspUnicast", "NoSuchProfile"));
+            StandIn.Fails("NoProfile", () => media.AddConfiguration("NoSuchProfile", null, new[] { Ref("VideoSource", VideoSourceConfig) }));
+            StandIn.Fails("NoConfig", () => media.GetVideoEncoderConfigurations("NoSuchConfig", null));
         }
 
         [Fact]
         public void RemovingAnAbsentConfigurationFaults() {
             string source = VideoSourceConfig, token = media.CreateProfile("Lacking", new[] { Ref("VideoSource", source) });
-            DeviceIOTests.Fails("NoConfig", () => media.RemoveConfiguration(token, new[] { Ref("AudioEncoder", null) }));
+            StandIn.Fails("NoConfig", () => media.RemoveConfiguration(token, new[] { Ref("AudioEncoder", null) }));
             Assert.Equal(source, media.GetProfiles(token, new[] { "VideoSource" }).Single().Configurations.VideoSource.token);
             media.DeleteProfile(token);
         }

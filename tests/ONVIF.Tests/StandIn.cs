@@ -6,6 +6,7 @@ namespace ONVIF.Tests {
     using System.ServiceModel.Channels;
     using System.Text;
     using OnvifDevice;
+    using Xunit;
 
     // The stand-in ONVIF device, started once in-process on a free loopback port.
     public static class StandIn {
@@ -26,6 +27,14 @@ namespace ONVIF.Tests {
 
         public static T Open<T>(string service) {
             return new ChannelFactory<T>(Binding, Address(service)).CreateChannel();
+        }
+
+        // The call answers a SOAP 1.2 Sender fault with ONVIF's subcodes: code (ter:InvalidArgVal, ...), then subcode.
+        public static void Fails(string subcode, Action call, string code = "InvalidArgVal") {
+            var f = Assert.ThrowsAny<FaultException>(call);
+            Assert.True(f.Code.IsSenderFault);
+            Assert.Equal(code, f.Code.SubCode.Name);
+            Assert.Equal(subcode, f.Code.SubCode.SubCode.Name);
         }
 
         public static int FreePort() {
