@@ -23,7 +23,7 @@ namespace OnvifDevice {
         }
     }
 
-    public partial class DeviceHost : IDisposable {
+    public partial class DeviceHost {
         public static readonly XNamespace tt = "http://www.onvif.org/ver10/schema", ter = "http://www.onvif.org/ver10/error";
         public static readonly object OneWay = new object();
         static readonly MessageEncoder text = new TextMessageEncodingBindingElement(MessageVersion.Soap12, Encoding.UTF8).CreateMessageEncoderFactory().Encoder;
@@ -70,16 +70,11 @@ namespace OnvifDevice {
         public void Start() {
             listener.Start();
             new Thread(() => {
-                while (listener.IsListening) {
-                    HttpListenerContext context;
-                    try { context = listener.GetContext(); } catch (HttpListenerException) { return; } catch (ObjectDisposedException) { return; }
+                while (true) {
+                    var context = listener.GetContext();
                     ThreadPool.QueueUserWorkItem(_ => Answer(context));
                 }
             }) { IsBackground = true }.Start();
-        }
-
-        public void Dispose() {
-            listener.Close();
         }
 
         void Answer(HttpListenerContext context) {
@@ -174,9 +169,9 @@ namespace OnvifDevice {
             return State.Elements().SelectMany(s => s.Elements(name));
         }
 
-        // The item with this token, or a Sender fault ter:InvalidArgVal/subcode.
-        public XElement Find(XName name, string token, string subcode, string attribute = "token") {
-            var item = Items(name).FirstOrDefault(e => (string)e.Attribute(attribute) == token);
+        // The item whose attribute (or else child) key has this value, or a Sender fault ter:InvalidArgVal/subcode.
+        public XElement Find(XName name, string token, string subcode, string key = "token") {
+            var item = Items(name).FirstOrDefault(e => ((string)e.Attribute(key) ?? Value(e, key)) == token);
             if (item == null)
                 throw Fault("InvalidArgVal", subcode, "No " + name.LocalName + " " + token);
             return item;
@@ -186,6 +181,12 @@ namespace OnvifDevice {
         public XElement Add(XElement item) {
             State.Elements().First(s => s.Name.Namespace == item.Name.Namespace).Add(item);
             return item;
+        }
+
+        // Replaces the state's item of the same name and token with this one.
+        public object Replace(XElement item, string subcode) {
+            Find(item.Name, (string)item.Attribute("token"), subcode).ReplaceWith(item);
+            return null;
         }
 
         // Replaces the state's items of the name with the request's children of that name.

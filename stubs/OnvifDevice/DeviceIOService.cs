@@ -18,17 +18,11 @@ namespace OnvifDevice {
 
             // The configuration of the source or output the request names.
             XElement Config(XElement request, string name, string reference, string subcode) {
-                string token = request.Elements().First().Value;
-                var config = Items(tmd + name).FirstOrDefault(c => (string)c.Element(tt + reference) == token);
-                if (config == null)
-                    throw Fault("InvalidArgVal", subcode, "No " + name + " for " + token);
-                return config;
+                return Find(tmd + name, request.Elements().First().Value, subcode, reference);
             }
 
             object SetConfig(XElement request, string name) {
-                var config = request.Element(tmd + "Configuration");
-                Find(tmd + name, (string)config.Attribute("token"), "NoConfig").ReplaceWith(Rename(config, tmd + name));
-                return null;
+                return Replace(Rename(request.Element(tmd + "Configuration"), tmd + name), "NoConfig");
             }
 
             XElement Options(XElement request, string name, string tokens, string subcode) {
@@ -67,11 +61,7 @@ namespace OnvifDevice {
                 { "GetAudioSourceConfigurationOptions", r => Options(r, "AudioSourceOptions", "InputTokensAvailable", "NoSource") },
                 { "GetAudioOutputConfigurationOptions", r => Options(r, "AudioOutputOptions", "OutputTokensAvailable", "NoAudioOutput") },
                 { "GetRelayOutputs", r => new XElement(relays.Namespace + "GetRelayOutputsResponse", Items(relays)) },
-                { "SetRelayOutputSettings", r => {
-                    var relay = r.Elements().First();
-                    Find(relays, (string)relay.Attribute("token"), "RelayToken").ReplaceWith(Rename(relay, relays));
-                    return null;
-                } },
+                { "SetRelayOutputSettings", r => Replace(Rename(r.Elements().First(), relays), "RelayToken") },
                 { "SetRelayOutputState", r => {
                     Find(relays, Value(r, "RelayOutputToken"), "RelayToken");
                     return new XElement(relays.Namespace + "SetRelayOutputStateResponse");

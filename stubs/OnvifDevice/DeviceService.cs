@@ -312,10 +312,7 @@ namespace OnvifDevice {
 
         // The state's item whose child of that name has the value, or a Sender fault ter:InvalidArgVal/subcode.
         XElement By(string item, string child, string value, string subcode) {
-            var e = Items(tds + item).FirstOrDefault(i => Value(i, child) == value);
-            if (e == null)
-                throw Fault("InvalidArgVal", subcode, "No " + item + " " + value);
-            return e;
+            return Find(tds + item, value, subcode, child);
         }
 
         static IEnumerable<XElement> WithoutPasswords(IEnumerable<XElement> users) {

@@ -15,10 +15,7 @@ namespace OnvifDevice {
             }
 
             XElement Pane(string token) {
-                var pane = Items(tls + "PaneConfiguration").FirstOrDefault(p => (string)p.Element(tt + "Token") == token);
-                if (pane == null)
-                    throw Fault("InvalidArgVal", "NoPaneConfiguration", "No pane " + token);
-                return pane;
+                return Find(tls + "PaneConfiguration", token, "NoPaneConfiguration", "Token");
             }
 
             object SetPanes(XElement request) {

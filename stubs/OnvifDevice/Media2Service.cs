@@ -64,12 +64,12 @@ namespace OnvifDevice {
                 { "GetOSDs", r => Pick(tr2 + "OSDs", Value(r, "OSDToken"), "NoConfig").Where(o => InSource(r, (string)o.Element(tt + "VideoSourceConfigurationToken"))).ToList() },
                 { "GetOSDOptions", r => Stored(r, "VideoSource") },
                 { "CreateOSD", r => Create(r, "OSD", tr2 + "OSDs", tt + "VideoSourceConfigurationToken", "OSDToken") },
-                { "SetOSD", r => Replace(r, "OSD", tr2 + "OSDs") },
+                { "SetOSD", r => Set(r, "OSD", tr2 + "OSDs") },
                 { "DeleteOSD", r => { Find(tr2 + "OSDs", Value(r, "OSDToken"), "NoConfig").Remove(); return null; } },
                 { "GetMasks", r => Pick(tr2 + "Masks", Value(r, "Token"), "NoConfig").Where(m => InSource(r, (string)m.Element(tr2 + "ConfigurationToken"))).ToList() },
                 { "GetMaskOptions", r => Stored(r, "VideoSource") },
                 { "CreateMask", r => Create(r, "Mask", tr2 + "Masks", tr2 + "ConfigurationToken", "Token") },
-                { "SetMask", r => Replace(r, "Mask", tr2 + "Masks") },
+                { "SetMask", r => Set(r, "Mask", tr2 + "Masks") },
                 { "DeleteMask", r => { Find(tr2 + "Masks", Value(r, "Token"), "NoConfig").Remove(); return null; } },
             };
             foreach (var kind in kinds) {
@@ -81,7 +81,7 @@ namespace OnvifDevice {
                 };
                 if (k == "Analytics")
                     continue;
-                ops["Set" + k + "Configuration"] = r => Replace(r, "Configuration", tr2 + k);
+                ops["Set" + k + "Configuration"] = r => Set(r, "Configuration", tr2 + k);
                 ops["Get" + k + "ConfigurationOptions"] = r => Stored(r, k);
             }
             Serve("media2_service", tr2, ops);
@@ -122,8 +122,7 @@ namespace OnvifDevice {
             }
 
             void Source(string token) {
-                if (!Items(tr2 + "VideoSource").Any(c => (string)c.Element(tt + "SourceToken") == token))
-                    throw Fault("InvalidArgVal", "NoVideoSource", "No video source " + token);
+                Find(tr2 + "VideoSource", token, "NoVideoSource", "SourceToken");
             }
 
             // Whether an OSD or mask of this video source configuration passes the request's ConfigurationToken filter.
@@ -143,10 +142,8 @@ namespace OnvifDevice {
                 return new XElement(tr2 + result, (string)e.Attribute("token"));
             }
 
-            object Replace(XElement r, string item, XName name) {
-                var e = Rename(r.Element(tr2 + item), name);
-                Find(name, (string)e.Attribute("token"), "NoConfig").ReplaceWith(e);
-                return null;
+            object Set(XElement r, string item, XName name) {
+                return Replace(Rename(r.Element(tr2 + item), name), "NoConfig");
             }
         }
     }
