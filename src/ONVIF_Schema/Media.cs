@@ -141,6 +141,8 @@ namespace ONVIF.ONVIF_Schema {
         public string Colorspace;
         [XmlAttributeAttribute()]
         public float Likelihood;
+        [XmlIgnoreAttribute()]
+        public bool LikelihoodSpecified;
     }
 
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
@@ -319,6 +321,8 @@ namespace ONVIF.ONVIF_Schema {
         public PTZFilter PTZStatus;
         public EventSubscription Events;
         public bool Analytics;
+        [XmlIgnoreAttribute()]
+        public bool AnalyticsSpecified;
         public MulticastConfiguration Multicast;
         public string SessionTimeout;
         public AnalyticsEngineConfiguration AnalyticsEngineConfiguration;
@@ -327,8 +331,12 @@ namespace ONVIF.ONVIF_Schema {
         public string CompressionType;
         [XmlAttributeAttribute()]
         public bool GeoLocation;
+        [XmlIgnoreAttribute()]
+        public bool GeoLocationSpecified;
         [XmlAttributeAttribute()]
         public bool ShapePolygon;
+        [XmlIgnoreAttribute()]
+        public bool ShapePolygonSpecified;
         [XmlAttributeAttribute()]
         public string SecureStreamingProtocolAlgorithm;
     }
@@ -374,6 +382,8 @@ namespace ONVIF.ONVIF_Schema {
         public Color Color;
         [XmlAttributeAttribute()]
         public int Transparent;
+        [XmlIgnoreAttribute()]
+        public bool TransparentSpecified;
     }
 
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
@@ -439,11 +449,15 @@ namespace ONVIF.ONVIF_Schema {
         public string DateFormat;
         public string TimeFormat;
         public int FontSize;
+        [XmlIgnoreAttribute()]
+        public bool FontSizeSpecified;
         public OSDColor FontColor;
         public OSDColor BackgroundColor;
         public string PlainText;
         [XmlAttributeAttribute()]
         public bool IsPersistentText;
+        [XmlIgnoreAttribute()]
+        public bool IsPersistentTextSpecified;
     }
 
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
@@ -497,6 +511,8 @@ namespace ONVIF.ONVIF_Schema {
         public bool Status;
         public bool Position;
         public bool FieldOfView;
+        [XmlIgnoreAttribute()]
+        public bool FieldOfViewSpecified;
     }
 
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
@@ -661,14 +677,22 @@ namespace ONVIF.ONVIF_Schema {
         public float Quality;
         [XmlAttributeAttribute()]
         public int GovLength;
+        [XmlIgnoreAttribute()]
+        public bool GovLengthSpecified;
         [XmlAttributeAttribute()]
         public int AnchorFrameDistance;
+        [XmlIgnoreAttribute()]
+        public bool AnchorFrameDistanceSpecified;
         [XmlAttributeAttribute()]
         public string Profile;
         [XmlAttributeAttribute()]
         public bool GuaranteedFrameRate;
+        [XmlIgnoreAttribute()]
+        public bool GuaranteedFrameRateSpecified;
         [XmlAttributeAttribute()]
         public bool Signed;
+        [XmlIgnoreAttribute()]
+        public bool SignedSpecified;
         [XmlAttributeAttribute()]
         public string SecureStreamingProtocolAlgorithm;
     }
@@ -722,8 +746,12 @@ namespace ONVIF.ONVIF_Schema {
         public float FrameRateLimit;
         public int BitrateLimit;
         public int AverageBitRate;
+        [XmlIgnoreAttribute()]
+        public bool AverageBitRateSpecified;
         [XmlAttributeAttribute()]
         public bool ConstantBitRate;
+        [XmlIgnoreAttribute()]
+        public bool ConstantBitRateSpecified;
     }
 
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]

@@ -169,9 +169,13 @@ namespace ONVIF.ONVIF_Schema {
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
     public class IPv4NetworkInterfaceSetConfiguration {
         public bool Enabled;
+        [XmlIgnoreAttribute()]
+        public bool EnabledSpecified;
         [XmlElementAttribute("Manual")]
         public PrefixedIPv4Address[] Manual;
         public bool DHCP;
+        [XmlIgnoreAttribute()]
+        public bool DHCPSpecified;
     }
 
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
@@ -205,10 +209,16 @@ namespace ONVIF.ONVIF_Schema {
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
     public class IPv6NetworkInterfaceSetConfiguration {
         public bool Enabled;
+        [XmlIgnoreAttribute()]
+        public bool EnabledSpecified;
         public bool AcceptRouterAdvert;
+        [XmlIgnoreAttribute()]
+        public bool AcceptRouterAdvertSpecified;
         [XmlElementAttribute("Manual")]
         public PrefixedIPv6Address[] Manual;
         public IPv6DHCPConfiguration DHCP;
+        [XmlIgnoreAttribute()]
+        public bool DHCPSpecified;
     }
 
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
@@ -284,8 +294,12 @@ namespace ONVIF.ONVIF_Schema {
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
     public class NetworkInterfaceSetConfiguration {
         public bool Enabled;
+        [XmlIgnoreAttribute()]
+        public bool EnabledSpecified;
         public NetworkInterfaceConnectionSetting Link;
         public int MTU;
+        [XmlIgnoreAttribute()]
+        public bool MTUSpecified;
         public IPv4NetworkInterfaceSetConfiguration IPv4;
         public IPv6NetworkInterfaceSetConfiguration IPv6;
     }

@@ -219,11 +219,22 @@ namespace ONVIF.Tests {
         }
 
         [Fact]
+        public void NetworkInterfaceKeepsWhatTheRequestLeavesOut() {
+            var d = Client();
+            d.SetNetworkInterfaces("wlan0", new NetworkInterfaceSetConfiguration {
+                IPv4 = new IPv4NetworkInterfaceSetConfiguration { Manual = new[] { new PrefixedIPv4Address { Address = "10.9.8.7", PrefixLength = 24 } } } });
+            var nic = d.GetNetworkInterfaces().Single(n => n.token == "wlan0");
+            Assert.True(nic.Enabled);
+            Assert.Equal(1500, nic.Info.MTU);
+            Assert.True(nic.IPv4.Config.DHCP);
+        }
+
+        [Fact]
         public void NetworkSettings() {
             var d = Client();
             string token = d.GetNetworkInterfaces()[0].token;
-            var set = new NetworkInterfaceSetConfiguration { Enabled = true, MTU = 1400,
-                IPv4 = new IPv4NetworkInterfaceSetConfiguration { Enabled = true, DHCP = false, Manual = new[] { new PrefixedIPv4Address { Address = "10.1.2.3", PrefixLength = 16 } } } };
+            var set = new NetworkInterfaceSetConfiguration { Enabled = true, EnabledSpecified = true, MTU = 1400, MTUSpecified = true,
+                IPv4 = new IPv4NetworkInterfaceSetConfiguration { Enabled = true, EnabledSpecified = true, DHCP = false, DHCPSpecified = true, Manual = new[] { new PrefixedIPv4Address { Address = "10.1.2.3", PrefixLength = 16 } } } };
             Assert.False(d.SetNetworkInterfaces(token, set));
             var nic = d.GetNetworkInterfaces().Single(n => n.token == token);
             Assert.Equal(1400, nic.Info.MTU);
@@ -339,7 +350,7 @@ namespace ONVIF.Tests {
             StandIn.Fails("CertificateID", () => d.DeleteCertificates(new[] { "no-certificate" }));
             StandIn.Fails("NoConfig", () => d.GetDot1XConfiguration("no-dot1x"));
             StandIn.Fails("RelayToken", () => d.SetRelayOutputState("no-relay", RelayLogicalState.active));
-            StandIn.Fails("InvalidNetworkInterface", () => d.SetNetworkInterfaces("no-nic", new NetworkInterfaceSetConfiguration { Enabled = true }));
+            StandIn.Fails("InvalidNetworkInterface", () => d.SetNetworkInterfaces("no-nic", new NetworkInterfaceSetConfiguration { Enabled = true, EnabledSpecified = true }));
             StandIn.Fails("NotDot11", () => d.GetDot11Status(d.GetNetworkInterfaces().First(n => n.Link.InterfaceType != 71).token));
         }
     }
