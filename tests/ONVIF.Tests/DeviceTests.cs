@@ -127,11 +127,14 @@ namespace ONVIF.Tests {
                 }
             }) { IsBackground = true }.Start();
             var d = new DeviceClient(MtomClient().Endpoint.Binding, new EndpointAddress(address));
+            Record.Exception(() => new DeviceClient(StandIn.Binding, new EndpointAddress(address)).UpgradeSystemFirmware(new byte[] { 1, 2, 3 }));
+            Record.Exception(() => d.SetHostname("text"));
             Record.Exception(() => d.UpgradeSystemFirmware(new byte[] { 1, 2, 3 }));
             Record.Exception(() => d.SetHostname("text"));
             listener.Close();
-            Assert.StartsWith("multipart/related; type=\"application/xop+xml\"", types[0]);
-            Assert.StartsWith("application/soap+xml", types[1]);
+            Assert.All(types.Take(2), t => Assert.StartsWith("application/soap+xml", t));
+            Assert.StartsWith("multipart/related; type=\"application/xop+xml\"", types[2]);
+            Assert.StartsWith("application/soap+xml", types[3]);
         }
 
         [Fact]

@@ -53,8 +53,7 @@ namespace ONVIF_WSLIB.MTOM {
             using (var copy = buffer.CreateMessage()) {
                 var body = copy.GetReaderAtBodyContents();
                 body.MoveToContent();
-                if (Operations.Contains(body.LocalName))
-                    MTOMMessageEncoder.Boundary = Guid.NewGuid().ToString();
+                MTOMMessageEncoder.Boundary = Operations.Contains(body.LocalName) ? Guid.NewGuid().ToString() : null;
             }
             return null;
         }
