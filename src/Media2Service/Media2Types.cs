@@ -64,9 +64,17 @@ namespace ONVIF.Media2Service {
         public ONVIF.ONVIF_Schema.VideoEncoder2Configuration VideoEncoder;
         public ONVIF.ONVIF_Schema.AudioEncoder2Configuration AudioEncoder;
         public ONVIF.ONVIF_Schema.VideoAnalyticsConfiguration Analytics;
+        public ONVIF.ONVIF_Schema.PTZConfiguration PTZ;
         public ONVIF.ONVIF_Schema.MetadataConfiguration Metadata;
         public ONVIF.ONVIF_Schema.AudioOutputConfiguration AudioOutput;
         public ONVIF.ONVIF_Schema.AudioDecoderConfiguration AudioDecoder;
+        public ReceiverConfiguration Receiver;
+    }
+
+    [XmlTypeAttribute(Namespace="http://www.onvif.org/ver20/media/wsdl")]
+    public class ReceiverConfiguration : ONVIF.ONVIF_Schema.ReceiverConfiguration {
+        [XmlAttributeAttribute()]
+        public string token;
     }
 
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver20/media/wsdl")]

@@ -104,7 +104,7 @@ namespace ONVIF.Tests {
             Assert.NotNull(down);
             var backup = d.GetSystemBackup();
             Assert.Equal(Convert.FromBase64String(Initial("BackupFiles").Element(System.Xml.Linq.XName.Get("Data", "http://www.onvif.org/ver10/schema")).Value), backup.Single().Data.Value);
-            backup[0].Data.Value = Encoding.UTF8.GetBytes("<config hostname=\"Restored\"/>");
+            backup[0].Data.Value = Encoding.UTF8.GetBytes("<config hostname=\"Restored\"/>".PadRight(10000));
             d.RestoreSystem(backup);
             var restored = d.GetSystemBackup().Single();
             Assert.Equal(new[] { backup[0].Name, backup[0].Data.contentType }, new[] { restored.Name, restored.Data.contentType });
@@ -131,10 +131,12 @@ namespace ONVIF.Tests {
             Record.Exception(() => d.SetHostname("text"));
             Record.Exception(() => d.UpgradeSystemFirmware(new byte[] { 1, 2, 3 }));
             Record.Exception(() => d.SetHostname("text"));
+            Client().UpgradeSystemFirmware(new byte[] { 1, 2, 3 });
+            Record.Exception(() => new ChannelFactory<DeviceIOPort>(d.Endpoint.Binding, new EndpointAddress(address)).CreateChannel().GetServiceCapabilities());
             listener.Close();
             Assert.All(types.Take(2), t => Assert.StartsWith("application/soap+xml", t));
             Assert.StartsWith("multipart/related; type=\"application/xop+xml\"", types[2]);
-            Assert.StartsWith("application/soap+xml", types[3]);
+            Assert.All(new[] { types[3], types[4] }, t => Assert.StartsWith("application/soap+xml", t));
         }
 
         [Fact]

@@ -38,8 +38,9 @@ namespace ONVIF_WSLIB.MTOM {
     }
 
     class MTOMMessageEncoder : MessageEncoder {
-        static readonly MessageEncoder text = new TextMessageEncodingBindingElement(MessageVersion.Soap12, Encoding.UTF8).CreateMessageEncoderFactory().Encoder;
-        static readonly MessageEncoder mtom = new MtomMessageEncodingBindingElement(MessageVersion.Soap12, Encoding.UTF8).CreateMessageEncoderFactory().Encoder;
+        // No limit of their own on a string's length: the transport's MaxReceivedMessageSize bounds a reply.
+        static readonly MessageEncoder text = new TextMessageEncodingBindingElement(MessageVersion.Soap12, Encoding.UTF8) { ReaderQuotas = { MaxStringContentLength = int.MaxValue } }.CreateMessageEncoderFactory().Encoder;
+        static readonly MessageEncoder mtom = new MtomMessageEncodingBindingElement(MessageVersion.Soap12, Encoding.UTF8) { ReaderQuotas = { MaxStringContentLength = int.MaxValue } }.CreateMessageEncoderFactory().Encoder;
 
         // Set by MTOMRequestInspector for the request this thread sends next: the HTTP transport asks for
         // the content type, then writes the message, on the thread that sends it.

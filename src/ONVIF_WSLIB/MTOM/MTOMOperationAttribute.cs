@@ -58,7 +58,9 @@ namespace ONVIF_WSLIB.MTOM {
             return null;
         }
 
+        // A binding without MTOMMessageEncoder leaves the boundary set: clear it for the next request.
         public void AfterReceiveReply(ref Message reply, object correlationState) {
+            MTOMMessageEncoder.Boundary = null;
         }
     }
 }
