@@ -193,8 +193,8 @@ namespace OnvifDevice {
                     var info = Der(0x30, DerInt(new byte[] { 0 }), DerName(Value(r, "Subject") ?? certificate.Subject), DerPublicKey(key), Der(0xA0, Base64Data(r.Element(tds + "Attributes"))));
                     return new XElement(tds + "Pkcs10Request", new XAttribute(XNamespace.Get("http://www.w3.org/2005/05/xmlmime") + "contentType", "application/pkcs10"), new XElement(tt + "Data", Convert.ToBase64String(DerSign(info, key))));
                 } },
-                { "LoadCertificates", r => { LoadCertificates(r.Elements().Select(c => Certificate(tds + "NvtCertificate", Value(c, "CertificateID"), Base64Data(c.Element(tt + "Certificate"))))); return null; } },
-                { "LoadCertificateWithPrivateKey", r => { LoadCertificates(r.Elements().Select(c => Certificate(tds + "NvtCertificate", Value(c, "CertificateID"), Base64Data(c.Element(tt + "Certificate"))))); return null; } },
+                { "LoadCertificates", r => LoadCertificates(r, tds + "NvtCertificate") },
+                { "LoadCertificateWithPrivateKey", r => LoadCertificates(r, tds + "NvtCertificate") },
                 { "GetCertificateInformation", r => {
                     string id = Value(r, "CertificateID");
                     var c = Certificates().FirstOrDefault(e => Value(e, "CertificateID") == id);
@@ -209,7 +209,7 @@ namespace OnvifDevice {
                 { "GetClientCertificateMode", r => Items(tds + "Enabled") },
                 { "SetClientCertificateMode", r => PutItem(r, "Enabled") },
                 { "GetCACertificates", r => Items(tds + "CACertificate") },
-                { "LoadCACertificates", r => { LoadCertificates(r.Elements().Select(c => Certificate(tds + "CACertificate", Value(c, "CertificateID"), Base64Data(c.Element(tt + "Certificate"))))); return null; } },
+                { "LoadCACertificates", r => LoadCertificates(r, tds + "CACertificate") },
                 { "GetRelayOutputs", r => Items(tds + "RelayOutputs") },
                 { "SetRelayOutputSettings", r => {
                     Find(tds + "RelayOutputs", Value(r, "RelayOutputToken"), "RelayToken").Element(tt + "Properties").ReplaceWith(Rename(r.Element(tds + "Properties"), tt + "Properties"));
@@ -428,6 +428,12 @@ namespace OnvifDevice {
                     Add(new XElement(tds + "CertificateStatus", new XElement(tt + "CertificateID", id), new XElement(tt + "Status", false)));
             }
             return list;
+        }
+
+        // The request's certificates under the state's name (device or CA certificates), loaded.
+        object LoadCertificates(XElement request, XName name) {
+            LoadCertificates(request.Elements().Select(c => Certificate(name, Value(c, "CertificateID"), Base64Data(c.Element(tt + "Certificate")))));
+            return null;
         }
 
         static byte[] Base64Data(XElement binary) {
