@@ -2,22 +2,6 @@ using ONVIF.ONVIF_Schema;
 using System.CodeDom.Compiler;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using GetAudioOutputConfigurationRequest = ONVIF.DeviceIOService.GetAudioOutputConfigurationRequest;
-using GetAudioOutputConfigurationResponse = ONVIF.DeviceIOService.GetAudioOutputConfigurationResponse;
-using GetAudioOutputConfigurationOptionsRequest = ONVIF.DeviceIOService.GetAudioOutputConfigurationOptionsRequest;
-using GetAudioOutputConfigurationOptionsResponse = ONVIF.DeviceIOService.GetAudioOutputConfigurationOptionsResponse;
-using GetAudioSourceConfigurationRequest = ONVIF.DeviceIOService.GetAudioSourceConfigurationRequest;
-using GetAudioSourceConfigurationResponse = ONVIF.DeviceIOService.GetAudioSourceConfigurationResponse;
-using GetAudioSourceConfigurationOptionsRequest = ONVIF.DeviceIOService.GetAudioSourceConfigurationOptionsRequest;
-using GetAudioSourceConfigurationOptionsResponse = ONVIF.DeviceIOService.GetAudioSourceConfigurationOptionsResponse;
-using SetAudioOutputConfigurationRequest = ONVIF.DeviceIOService.SetAudioOutputConfigurationRequest;
-using SetAudioOutputConfigurationResponse = ONVIF.DeviceIOService.SetAudioOutputConfigurationResponse;
-using SetAudioSourceConfigurationRequest = ONVIF.DeviceIOService.SetAudioSourceConfigurationRequest;
-using SetAudioSourceConfigurationResponse = ONVIF.DeviceIOService.SetAudioSourceConfigurationResponse;
-using SetVideoOutputConfigurationRequest = ONVIF.DeviceIOService.SetVideoOutputConfigurationRequest;
-using SetVideoOutputConfigurationResponse = ONVIF.DeviceIOService.SetVideoOutputConfigurationResponse;
-using SetVideoSourceConfigurationRequest = ONVIF.DeviceIOService.SetVideoSourceConfigurationRequest;
-using SetVideoSourceConfigurationResponse = ONVIF.DeviceIOService.SetVideoSourceConfigurationResponse;
 
 namespace ONVIF.DeviceIOService {
     [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
