@@ -8,7 +8,7 @@ namespace ONVIF.Tests {
     using ONVIF.ONVIF_Schema;
     using Xunit;
 
-    // Device IO (jobs 29..31) through ChannelFactory<DeviceIOPort>, against the stand-in device.
+    // Device IO through ChannelFactory<DeviceIOPort>, against the stand-in device.
     public class DeviceIOTests {
         static DeviceIOPort Port() { return StandIn.Open<DeviceIOPort>("deviceio_service"); }
 

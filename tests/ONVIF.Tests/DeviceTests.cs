@@ -12,7 +12,7 @@ namespace ONVIF.Tests {
     using DateTime = System.DateTime;
     using TimeZone = ONVIF.ONVIF_Schema.TimeZone;
 
-    // Device management (jobs 1..19) through the library's DeviceClient, against the stand-in device.
+    // Device management through the library's DeviceClient, against the stand-in device.
     public class DeviceTests {
         static DeviceClient Client() { return new DeviceClient(StandIn.Binding, StandIn.Address("device_service")); }
 

@@ -5,7 +5,7 @@ namespace ONVIF.Tests {
     using ONVIF.ONVIF_Schema;
     using Xunit;
 
-    // Display (jobs 32, 33) through ChannelFactory<DisplayPort>, against the stand-in device.
+    // Display through ChannelFactory<DisplayPort>, against the stand-in device.
     public class DisplayTests {
         static DisplayPort Port() { return StandIn.Open<DisplayPort>("display_service"); }
 

@@ -8,7 +8,7 @@ namespace ONVIF.Tests {
     using ONVIF.WS_Notification;
     using Xunit;
 
-    // Events (jobs 34 to 37) through ChannelFactory of the event contracts, against the stand-in device.
+    // Events through ChannelFactory of the event contracts, against the stand-in device.
     public class EventTests {
         const string Device = "tns1:Configuration/Device";
 

@@ -5,7 +5,7 @@ namespace ONVIF.Tests {
     using ONVIF.ONVIF_Schema;
     using Xunit;
 
-    // Media2 (jobs 20..28) through Media2Client, against the stand-in device.
+    // Media2 through Media2Client, against the stand-in device.
     public class Media2Tests {
         readonly Media2Client media = new Media2Client(StandIn.Binding, StandIn.Address("media2_service"));
 
